@@ -1,0 +1,36 @@
+using Autodesk.Revit.Attributes;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+using RalneNix_BaseModel.Enum;
+using RalneNix_Design_UI.CommandExe;
+using RalneNix_FactoryBom_UI.CommandExe;
+using RalneNix_Model;
+using RalneNix_ResourceLibrary.CommonLibrary;
+using RalneNix_ResourceLibrary.RevitLibrary;
+using RalneNix_ResourceLibrary.UniqueLibrary;
+using RalneNix_WebInteractive.Login;
+
+namespace ValteTec.DesignCmd
+{
+    /// <summary>
+    /// 楼板转化率录入
+    /// </summary>
+    [Transaction(TransactionMode.Manual)]
+    public class FloorConversionAssignCommand : IExternalCommand
+    {
+        /// <summary>
+        /// The command enters floor conversion rates. Only licensed users reach the executor, and
+        /// its Result is passed straight back to Revit.
+        /// </summary>
+        public Result Execute(ExternalCommandData commandData, ref string message,
+                          ElementSet elements)
+        {
+            // The feature key is FloorConversionAssign. Refusal returns Cancelled.
+            if (!LoginExternalCmd.IsAuthorize(ExternalCommand.FloorConversionAssign, commandData.Application.ActiveUIDocument.Document.ProjectInformation))
+                return Result.Cancelled;
+
+            return FloorConversionAssignExe.Execute(commandData, ref message, elements);
+
+        }
+    }
+}
