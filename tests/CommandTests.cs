@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 using Xunit;
@@ -71,12 +72,32 @@ namespace ValteTec.Tests
         public void WithNoDocumentEachCommandEndsAsItsTryOrItsAbsenceDecides()
         {
             string message;
-            // Its catch turns any exception into Cancelled.
-            Assert.Equal(Result.Cancelled, Run("ValteTec.AltaViewCmd.BalconyAtlaViewCommand", null, out message));
             // Its catch rethrows.
             Assert.Throws<NullReferenceException>(() => Run("ValteTec.AltaViewCmd.BalconySerialNumCommand", null, out message));
             // Its check stands outside any try.
             Assert.Throws<NullReferenceException>(() => Run("ValteTec.BeamCmd.BeamAssignCommand", null, out message));
+        }
+
+        [Fact]
+        public void BalconyAtlaViewShowsItsErrorInTheAddInsBoxAndCancels()
+        {
+            // The box is modal: a timer on this thread counts and closes it from inside its loop.
+            int boxes = 0;
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += (sender, e) =>
+            {
+                if (Application.OpenForms.Count > 0)
+                {
+                    boxes++;
+                    Application.OpenForms[0].Close();
+                }
+            };
+            closer.Start();
+            string message;
+            Result result = Run("ValteTec.AltaViewCmd.BalconyAtlaViewCommand", null, out message);
+            closer.Stop();
+            Assert.Equal(Result.Cancelled, result);
+            Assert.Equal(1, boxes);
         }
     }
 }

@@ -28,8 +28,8 @@ namespace ValteTec.AltaViewCmd
         {
             try
             {
-                // Refusal returns Failed, but any exception inside the try returns Cancelled with
-                // no message.
+                // Refusal returns Failed. Any exception inside the try is shown in the add-in's own
+                // box, and the command returns Cancelled.
                 if (!LoginExternalCmd.IsAuthorize(ExternalCommand.BalconyAtlaView, commandData.Application.ActiveUIDocument.Document.ProjectInformation))
                     return Result.Failed;
 
@@ -37,8 +37,9 @@ namespace ValteTec.AltaViewCmd
                 new AtlaViewCmd(commandData, FMode.BalconyFloor, false).DoCommand();             
                 return Result.Succeeded;
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                RalneNixMessageBox.Show(CommonExpand.GetMessage(e, "阳臺图册"));
                 return Result.Cancelled;
             }
 
