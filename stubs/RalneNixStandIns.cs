@@ -201,8 +201,3 @@ namespace RalneNix_ResourceLibrary.UniqueLibrary
 {
     internal class Imported { }
 }
-
-namespace RalneNix_ResourceLibrary.UniqseLibrary
-{
-    internal class Imported { }
-}

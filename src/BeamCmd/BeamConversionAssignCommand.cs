@@ -7,7 +7,6 @@ using RalneNix_FactoryBom_UI.CommandExe;
 using RalneNix_Model;
 using RalneNix_ResourceLibrary.CommonLibrary;
 using RalneNix_ResourceLibrary.RevitLibrary;
-using RalneNix_ResourceLibrary.UniqseLibrary;
 using RalneNix_ResourceLibrary.UniqueLibrary;
 using RalneNix_WebInteractive.Login;
 
