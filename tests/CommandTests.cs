@@ -69,7 +69,7 @@ namespace ValteTec.Tests
         }
 
         [Fact]
-        public void WithNoDocumentEachCommandEndsAsItsTryOrItsAbsenceDecides()
+        public void WithNoDocumentTheErrorGoesBackToRevit()
         {
             string message;
             // Its catch rethrows.
